@@ -437,8 +437,8 @@ namespace Torbebex.Sol.UbiPlus
             foreach (NetworkInterface ni in niArray)
             {
                 // PhysicalAddress.ToString has no dashes; the Replace only guards the comparison.
-                // An adapter with an empty address yields "", which Contains always matches.
-                if (systemKey.Contains(ni.GetPhysicalAddress().ToString().Replace("-", "")))
+                string address = ni.GetPhysicalAddress().ToString().Replace("-", "");
+                if (address != string.Empty && systemKey.Contains(address))
                 {
                     return true;
                 }
