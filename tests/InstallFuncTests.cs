@@ -114,8 +114,9 @@ namespace Torbebex.Sol.UbiPlus.Tests
 
         private static string[] HardwareKeys()
         {
+            string serial = VolumeSerial();
             return NetworkInterface.GetAllNetworkInterfaces().Select(ni => ni.GetPhysicalAddress().ToString())
-                .Where(mac => mac != string.Empty).Select(mac => mac + VolumeSerial()).ToArray();
+                .Where(mac => mac != string.Empty).Select(mac => mac + serial).ToArray();
         }
 
         private static string VolumeSerial()
