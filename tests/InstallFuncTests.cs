@@ -94,7 +94,8 @@ namespace Torbebex.Sol.UbiPlus.Tests
         public void UninstallLogReportsTheCurrentHardwareKey()
         {
             new InstallFunc().UninstallLog("Gizmo-Pro");
-            Assert.True(standIn.Printed(line => HardwareKeys().Any(key => line.StartsWith("AddUninstallLog(Gizmo-Pro, " + key + ")"))));
+            string[] keys = HardwareKeys();
+            Assert.True(standIn.Printed(line => keys.Any(key => line.StartsWith("AddUninstallLog(Gizmo-Pro, " + key + ")"))));
         }
 
         [Fact]
