@@ -244,8 +244,10 @@ namespace Torbebex.Sol.UbiPlus
                 // path.
                 proc.Arguments = string.Format("\"{0}\" \"{1}\" \"{2}\\{1}.db\"", EscapeArgument(product), EscapeArgument(dbName), EscapeArgument(installPath));
 
-                Process p = Process.Start(proc);
-                p.WaitForExit();      
+                using (Process p = Process.Start(proc))
+                {
+                    p.WaitForExit();
+                }
             }
             catch (Exception ex)
             {
