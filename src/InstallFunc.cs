@@ -236,9 +236,8 @@ namespace Torbebex.Sol.UbiPlus
         {
             try
             {
-                string db_filepath = installPath+"\\DBUpdate\\DB_Manager.exe";
                 ProcessStartInfo proc = new ProcessStartInfo();
-                proc.FileName = db_filepath;
+                proc.FileName = installPath + "\\DBUpdate\\DB_Manager.exe";
                 // The arguments are the product, the database name and the path
                 // installPath\dbName.db. dbName appears twice because {1} is reused in the file
                 // path.
