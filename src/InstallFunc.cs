@@ -236,14 +236,14 @@ namespace Torbebex.Sol.UbiPlus
         {
             try
             {
-                ProcessStartInfo proc = new ProcessStartInfo();
-                proc.FileName = installPath + "\\DBUpdate\\DB_Manager.exe";
+                ProcessStartInfo startInfo = new ProcessStartInfo();
+                startInfo.FileName = installPath + "\\DBUpdate\\DB_Manager.exe";
                 // The arguments are the product, the database name and the path
                 // installPath\dbName.db. dbName appears twice because {1} is reused in the file
                 // path.
-                proc.Arguments = string.Format("\"{0}\" \"{1}\" \"{2}\\{1}.db\"", EscapeArgument(product), EscapeArgument(dbName), EscapeArgument(installPath));
+                startInfo.Arguments = string.Format("\"{0}\" \"{1}\" \"{2}\\{1}.db\"", EscapeArgument(product), EscapeArgument(dbName), EscapeArgument(installPath));
 
-                using (Process p = Process.Start(proc))
+                using (Process p = Process.Start(startInfo))
                 {
                     p.WaitForExit();
                 }
